@@ -1,0 +1,12 @@
+namespace Ae.Engine
+{
+    /// <summary>
+    /// None is the default value, meaning no rotation.
+    /// </summary>
+    public enum AeRotationDirection
+    {
+        None,
+        Clockwise,
+        CounterClockwise
+    }
+}

@@ -1,0 +1,12 @@
+namespace Ae.Engine
+{
+    /// <summary>
+    /// NotYetStarted is the default value, since it is first.
+    /// </summary>
+    public enum AeSituationState
+    {
+        NotYetStarted,
+        Started,
+        Ended
+    }
+}
